@@ -44,18 +44,18 @@ namespace PokemonGoIVCalculator
             this.CalculateProgress = new System.Windows.Forms.ProgressBar();
             this.HPLabel = new System.Windows.Forms.Label();
             this.AttackLabel = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.DefenseLabel = new System.Windows.Forms.Label();
             this.HPBase = new System.Windows.Forms.Label();
             this.AttackBase = new System.Windows.Forms.Label();
             this.DefenseBase = new System.Windows.Forms.Label();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.LogoImage = new System.Windows.Forms.PictureBox();
             this.PokemonImage = new System.Windows.Forms.PictureBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.AuthorLabel = new System.Windows.Forms.Label();
             this.HPCurrentLabel = new System.Windows.Forms.Label();
             this.HPInput = new System.Windows.Forms.NumericUpDown();
             ((System.ComponentModel.ISupportInitialize)(this.CPInput)).BeginInit();
             this.ResultGroupBox.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoImage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PokemonImage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.HPInput)).BeginInit();
             this.SuspendLayout();
@@ -206,16 +206,16 @@ namespace PokemonGoIVCalculator
             this.AttackLabel.TabIndex = 8;
             this.AttackLabel.Text = "攻击种族值";
             // 
-            // label1
+            // DefenseLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.label1.Location = new System.Drawing.Point(144, 235);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(90, 21);
-            this.label1.TabIndex = 9;
-            this.label1.Text = "防御种族值";
+            this.DefenseLabel.AutoSize = true;
+            this.DefenseLabel.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.DefenseLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.DefenseLabel.Location = new System.Drawing.Point(144, 235);
+            this.DefenseLabel.Name = "DefenseLabel";
+            this.DefenseLabel.Size = new System.Drawing.Size(90, 21);
+            this.DefenseLabel.TabIndex = 9;
+            this.DefenseLabel.Text = "防御种族值";
             // 
             // HPBase
             // 
@@ -250,15 +250,15 @@ namespace PokemonGoIVCalculator
             this.DefenseBase.TabIndex = 12;
             this.DefenseBase.Text = "0";
             // 
-            // pictureBox1
+            // LogoImage
             // 
-            this.pictureBox1.Image = global::PokemonGoIVCalculator.Properties.Resources.logo;
-            this.pictureBox1.Location = new System.Drawing.Point(115, 12);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(200, 118);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 13;
-            this.pictureBox1.TabStop = false;
+            this.LogoImage.Image = global::PokemonGoIVCalculator.Properties.Resources.logo;
+            this.LogoImage.Location = new System.Drawing.Point(115, 12);
+            this.LogoImage.Name = "LogoImage";
+            this.LogoImage.Size = new System.Drawing.Size(200, 118);
+            this.LogoImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.LogoImage.TabIndex = 13;
+            this.LogoImage.TabStop = false;
             // 
             // PokemonImage
             // 
@@ -269,16 +269,16 @@ namespace PokemonGoIVCalculator
             this.PokemonImage.TabIndex = 4;
             this.PokemonImage.TabStop = false;
             // 
-            // label2
+            // AuthorLabel
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label2.ForeColor = System.Drawing.Color.RoyalBlue;
-            this.label2.Location = new System.Drawing.Point(181, 556);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(221, 21);
-            this.label2.TabIndex = 14;
-            this.label2.Text = "By J_DOE     Version 1.0";
+            this.AuthorLabel.AutoSize = true;
+            this.AuthorLabel.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.AuthorLabel.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.AuthorLabel.Location = new System.Drawing.Point(181, 556);
+            this.AuthorLabel.Name = "AuthorLabel";
+            this.AuthorLabel.Size = new System.Drawing.Size(221, 21);
+            this.AuthorLabel.TabIndex = 14;
+            this.AuthorLabel.Text = "By J_DOE     Version 1.0";
             // 
             // HPCurrentLabel
             // 
@@ -331,12 +331,12 @@ namespace PokemonGoIVCalculator
             this.ClientSize = new System.Drawing.Size(449, 586);
             this.Controls.Add(this.HPCurrentLabel);
             this.Controls.Add(this.HPInput);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.AuthorLabel);
+            this.Controls.Add(this.LogoImage);
             this.Controls.Add(this.DefenseBase);
             this.Controls.Add(this.AttackBase);
             this.Controls.Add(this.HPBase);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.DefenseLabel);
             this.Controls.Add(this.AttackLabel);
             this.Controls.Add(this.HPLabel);
             this.Controls.Add(this.CalculateProgress);
@@ -354,7 +354,7 @@ namespace PokemonGoIVCalculator
             this.Text = "PokemonGo个体值计算器";
             ((System.ComponentModel.ISupportInitialize)(this.CPInput)).EndInit();
             this.ResultGroupBox.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoImage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PokemonImage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.HPInput)).EndInit();
             this.ResumeLayout(false);
@@ -379,12 +379,12 @@ namespace PokemonGoIVCalculator
         private System.Windows.Forms.ProgressBar CalculateProgress;
         private System.Windows.Forms.Label HPLabel;
         private System.Windows.Forms.Label AttackLabel;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label DefenseLabel;
         private System.Windows.Forms.Label HPBase;
         private System.Windows.Forms.Label AttackBase;
         private System.Windows.Forms.Label DefenseBase;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.PictureBox LogoImage;
+        private System.Windows.Forms.Label AuthorLabel;
         private System.Windows.Forms.Label HPCurrentLabel;
         private System.Windows.Forms.NumericUpDown HPInput;
         private System.Windows.Forms.ColumnHeader Stardust;

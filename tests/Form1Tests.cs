@@ -26,7 +26,7 @@ namespace PokemonGoIVCalculator.Tests
                 Assert.Equal(151, list.Items.Count);
                 Assert.Equal("#001 妙蛙种子", list.SelectedItem);
                 Assert.Equal("#151 梦幻", list.Items[150]);
-                Assert.NotNull(Find<PictureBox>(form, "pictureBox1").Image);
+                Assert.NotNull(Find<PictureBox>(form, "LogoImage").Image);
                 AssertBase(form, "90", "126", "126");
             }
         }
