@@ -202,8 +202,7 @@ namespace PokemonGoIVCalculator
                 if (i < 10) indexStr = "00" + i.ToString();
                 else if (i < 100) indexStr = "0" + i.ToString();
                 else indexStr = i.ToString();
-                string pokemonName = "#" + indexStr + " " + Pokemons[i].Name;
-                PokemonList.Items.Add(pokemonName);
+                PokemonList.Items.Add("#" + indexStr + " " + Pokemons[i].Name);
             }
             // Setting the index raises SelectedIndexChanged, which shows species 1. The handler
             // reads only Pokemons, so it may run before CPMultiplier is filled. If it ever reads
@@ -389,7 +388,6 @@ namespace PokemonGoIVCalculator
         /// </summary>
         private Image GetImageByIndex(int index)
         {
-            Type type = typeof(PokemonGoIVCalculator.Properties.Resources);
             string indexStr;
             if (index < 10) indexStr = "00" + index.ToString();
             else if (index < 100) indexStr = "0" + index.ToString();
@@ -400,7 +398,7 @@ namespace PokemonGoIVCalculator
             // Generated resource properties are internal static, so Public lookup would not find
             // them. If no property has this name, GetProperty returns null and the next line
             // throws.
-            PropertyInfo property = type.GetProperty(indexStr, BindingFlags.NonPublic | BindingFlags.Static);
+            PropertyInfo property = typeof(PokemonGoIVCalculator.Properties.Resources).GetProperty(indexStr, BindingFlags.NonPublic | BindingFlags.Static);
             return (Image)property.GetValue(null, null);
         }
 
@@ -453,8 +451,7 @@ namespace PokemonGoIVCalculator
                                     // (index / 2), dust cost, then the HP, attack and defense
                                     // values. The level text follows the current culture, for
                                     // example "1.5" or "1,5".
-                                    ListViewItem newItem = new ListViewItem(new string[] { (++count).ToString(), (i / 2.0).ToString(), StardustCost[i].ToString(), j.ToString(), k.ToString(), n.ToString() });
-                                    ResultTable.Items.Add(newItem);
+                                    ResultTable.Items.Add(new ListViewItem(new string[] { (++count).ToString(), (i / 2.0).ToString(), StardustCost[i].ToString(), j.ToString(), k.ToString(), n.ToString() }));
                                 }
                             }
                         }
